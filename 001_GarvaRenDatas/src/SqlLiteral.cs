@@ -6,6 +6,11 @@ namespace GarvaRen.Datas
     /// </summary>
     internal static class SqlLiteral
     {
+        /// <summary>
+        /// Doubles each single quote so the value can sit inside a T-SQL string literal, e.g.
+        /// O'Brien becomes O''Brien. A null input returns null, which concatenates into the SQL as
+        /// an empty literal.
+        /// </summary>
         public static string Escape(string value)
         {
             return value == null ? null : value.Replace("'", "''");

@@ -163,9 +163,8 @@ namespace GarvaRen.Datas
 				sql = "select a.*, b.* from StageSession a inner join Vue_StageSession b on a.idStageSession = b.idStageSession where a.societe =  '" + EscapeSql(societe.Societe) +
 				"' and IdCaces is not null and previsionnel = 0 and a.actif = 1";
 			} else {
-				// This branch reads from Vus_StageSession, unlike the fast branch. It also keeps
-				// inactive and previsionnel sessions.
-				sql = "select a.*, b.* from StageSession a inner join Vus_StageSession b on a.idStageSession = b.idStageSession where a.societe =  '" + EscapeSql(societe.Societe) +
+				// Unlike the fast branch, this one also keeps inactive and previsionnel sessions.
+				sql = "select a.*, b.* from StageSession a inner join Vue_StageSession b on a.idStageSession = b.idStageSession where a.societe =  '" + EscapeSql(societe.Societe) +
 				"' and IdCaces is not null  ";
 			}
 			base.Sql = new SqlStatement().Text(sql);

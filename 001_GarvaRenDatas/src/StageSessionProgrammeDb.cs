@@ -21,9 +21,9 @@ namespace GarvaRen.Datas
 
 		#region [ COUCHE EMULATEUR   ]
 
-		public GarvaRenDs.StageDefinitionProgrammeRow Current
+		public GarvaRenDs.StageSessionProgrammeRow Current
 		{
-			get { return (GarvaRenDs.StageDefinitionProgrammeRow) base.Current; }
+			get { return (GarvaRenDs.StageSessionProgrammeRow) base.Current; }
 			set { base.Current = value;}
 		}
 
