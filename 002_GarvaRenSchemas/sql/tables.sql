@@ -84,6 +84,8 @@ CREATE TABLE dbo.AnimateurInfo_Cle (
 
 CREATE TABLE dbo.AnimateurStageSession (
     Id uuid NOT NULL,
+    Societe varchar(100),
+    Actif boolean DEFAULT true,
     IdAnimateur uuid,
     IdStageSession uuid,
     IdBizParametre uuid,
@@ -272,6 +274,8 @@ CREATE TABLE dbo.EntrepriseInfo_Cle (
 
 CREATE TABLE dbo.EntrepriseStageSession (
     Id uuid NOT NULL,
+    Societe varchar(100),
+    Actif boolean DEFAULT true,
     IdEntreprise uuid,
     IdStageSession uuid,
     IdBizParametre uuid,
@@ -351,6 +355,8 @@ CREATE TABLE dbo.FactureVente (
 
 CREATE TABLE dbo.FactureVenteDetail (
     Id uuid NOT NULL,
+    Societe varchar(100),
+    Actif boolean DEFAULT true,
     IdFactureVente uuid,
     IdPoste1 uuid,
     IdStageEntreprise uuid,
@@ -736,6 +742,8 @@ CREATE TABLE dbo.StageSessionParcours (
     Actif boolean DEFAULT true,
     IdAnimateur uuid,
     Libelle varchar(100),
+    DateDebut timestamp,
+    DateFin timestamp,
     DateCreation timestamp,
     UtilisateurCreation varchar(100),
     DateMaj timestamp,
@@ -897,6 +905,7 @@ CREATE TABLE dbo.StagiaireRelance (
 
 CREATE TABLE dbo.StagiaireStageSession (
     Id uuid NOT NULL,
+    Societe varchar(100),
     IdStageSession uuid,
     IdBizParametre uuid,
     IdStagiaire uuid,

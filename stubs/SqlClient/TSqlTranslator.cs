@@ -41,7 +41,7 @@ namespace System.Data.SqlClient
             Match top = Top.Match(sql);
             if (top.Success)
             {
-                sql = top.Groups[1].Value + sql.Substring(top.Length).TrimEnd().TrimEnd(';') + " LIMIT " + top.Groups[2].Value;
+                sql = top.Groups[1].Value + " " + sql.Substring(top.Length).TrimStart().TrimEnd().TrimEnd(';') + " LIMIT " + top.Groups[2].Value;
             }
             return sql;
         }
