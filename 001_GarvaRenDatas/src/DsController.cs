@@ -297,7 +297,7 @@ namespace GarvaRen.Datas
                 StagiaireCaces, StageSessionParcours, BizParametres, StagiaireHabElecs, StagiaireHabMecas,
                 Competences, CompetenceAnimateurs, CompetenceStageDefinitions,
                 FactureAchats, FactureAchatDetails, FactureVentes, FactureVenteDetails, VirtualTreeViews,
-                Tiers, TiersContacts, StagiaireStageSessions, EntrepriseStageSessions, AnimateurStageSessions,
+                Tiers, TiersContacts, StagiaireStageSessions, EntrepriseStageSessions, AnimateurStageSessions, BizLogos,
                 this.StageDefinitionProgramme, this.StageSessionProgrammes, this.TiersGeolocalisations
             );
         }

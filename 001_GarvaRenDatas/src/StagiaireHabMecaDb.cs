@@ -86,7 +86,7 @@ namespace GarvaRen.Datas
         {
             var sql = string.Format(
                         "with cte as " +
-                        "(select idstagiaire from StageStagiaire where IdStageSession ='{{{1}}}') " +
+                        "(select distinct idstagiaire from StageStagiaire where IdStageSession ='{{{1}}}') " +
                         "select a.*, b.*, g.Intitule as IntituleStage, c.NumDossier, d.Nom + ' ' + d.Prenom AS StagiaireLibelle, " +
                         "e.RaisonSociale AS EntRaisonSociale, h.Libelle as HabPersonnelLibelle "+
                         "from GetStagiaireHabMecaRecap('{{{0}}}', null) a " +

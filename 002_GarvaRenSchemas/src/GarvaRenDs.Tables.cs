@@ -339,7 +339,7 @@ namespace GarvaRen.Schemas {
         public partial class CompetenceDataTable : global::System.Data.DataTable {
             
             public CompetenceDataTable() : base("Competence") {
-                InitColumns(this, "Id:g Societe:s Actif:b", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b");
             }
             public global::System.Data.DataColumn IdColumn => this.Columns["Id"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];

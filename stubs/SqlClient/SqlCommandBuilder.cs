@@ -19,6 +19,9 @@ namespace System.Data.SqlClient
 
         protected override void ApplyParameterInfo(DbParameter parameter, DataRow row, StatementType statementType, bool whereClause)
         {
+            // The builder reuses its parameters from one row to the next: the type comes from each
+            // new value.
+            parameter.ResetDbType();
         }
 
         protected override string GetParameterName(int parameterOrdinal) => "@p" + parameterOrdinal;
