@@ -34,8 +34,6 @@ namespace System.Data.SqlClient
             return new SqlTransaction(this, Inner.BeginTransaction(isolationLevel));
         }
 
-        public new SqlTransaction BeginTransaction() => (SqlTransaction)BeginDbTransaction(IsolationLevel.Unspecified);
-
         protected override DbCommand CreateDbCommand() => new SqlCommand(null, this);
 
         protected override void Dispose(bool disposing)
