@@ -109,13 +109,12 @@ JOIN dbo.Vue_StageSessionBase b ON b.IdStageSession = sd.IdStageSession;
 
 -- The conventions of a session: one row per company of the session.
 CREATE VIEW dbo.Vue_StageSessionConvention AS
-SELECT se.*, ent.RaisonSociale, ent.CodePostal, ent.Ville, r.NumDossier, r.StageIntitule, r.DateDebut, r.DateFin,
-       r.NbHeures, r.NbStagiaires
+SELECT se.*, ent.RaisonSociale, ent.CodePostal, ent.Ville, b.NumDossier, b.StageIntitule, e.DateDebut, e.DateFin,
+       e.NbHeures, e.NbStagiaires
 FROM dbo.StageEntreprise se
 JOIN dbo.Entreprise ent ON ent.IdEntreprise = se.IdEntreprise
-JOIN (SELECT e.IdStageEntreprise, b.NumDossier, b.StageIntitule, e.DateDebut, e.DateFin, e.NbHeures, e.NbStagiaires
-      FROM dbo.Vue_StageSessionEntrepriseRecap e
-      JOIN dbo.Vue_StageSessionBase b ON b.IdStageSession = e.IdStageSession) r ON r.IdStageEntreprise = se.IdStageEntreprise;
+JOIN dbo.Vue_StageSessionEntrepriseRecap e ON e.IdStageEntreprise = se.IdStageEntreprise
+JOIN dbo.Vue_StageSessionBase b ON b.IdStageSession = se.IdStageSession;
 
 -- The conventions of a session, summed.
 CREATE VIEW dbo.Vue_StageSessionConventionRecap AS
