@@ -498,7 +498,7 @@ CREATE TABLE dbo.SecLien (
     UtilisateurCreation varchar(100),
     DateMaj timestamp,
     UtilisateurMaj varchar(100),
-    CONSTRAINT PK_SecLien PRIMARY KEY (Societe)
+    CONSTRAINT PK_SecLien PRIMARY KEY (Societe, Lien)
 );
 
 CREATE TABLE dbo.SecRole (

@@ -97,7 +97,7 @@ namespace GarvaRen.Schemas {
         public partial class ActionDataTable : global::System.Data.DataTable {
             
             public ActionDataTable() : base("Action") {
-                InitColumns(this, "IdAction:g Societe:s Actif:b IdAnimateur:g IdEntreprise:g IdOrganisme:g Responsable:s");
+                InitColumns(this, "IdAction:g Societe:s Actif:b IdAnimateur:g IdEntreprise:g IdOrganisme:g Responsable:s IdStageSession:g IdEtat:g Libelle:s DateAction:d Note:s");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn IdAnimateurColumn => this.Columns["IdAnimateur"];
@@ -120,7 +120,7 @@ namespace GarvaRen.Schemas {
         public partial class AnimateurDataTable : global::System.Data.DataTable {
             
             public AnimateurDataTable() : base("Animateur") {
-                InitColumns(this, "IdAnimateur:g Societe:s Actif:b Civilite:s IdStructure:g IdTypeContrat:g", "IdAnimateur");
+                InitColumns(this, "IdAnimateur:g Societe:s Actif:b Civilite:s IdStructure:g IdTypeContrat:g Nom:s Prenom:s", "IdAnimateur");
             }
             public global::System.Data.DataColumn IdAnimateurColumn => this.Columns["IdAnimateur"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -166,7 +166,7 @@ namespace GarvaRen.Schemas {
         public partial class Animateur_RTEDataTable : global::System.Data.DataTable {
             
             public Animateur_RTEDataTable() : base("Animateur_RTE") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdAnimateur:g", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdAnimateur:g Libelle:s DateDebut:d DateFin:d", "Id");
             }
             public global::System.Data.DataColumn IdAnimateurColumn => this.Columns["IdAnimateur"];
             internal void InitVars() { }
@@ -185,7 +185,7 @@ namespace GarvaRen.Schemas {
         public partial class AnimateurInfoDataTable : global::System.Data.DataTable {
             
             public AnimateurInfoDataTable() : base("AnimateurInfo") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdAnimateur:g Cle:s", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdAnimateur:g Cle:s Valeur:s", "Id");
             }
             public global::System.Data.DataColumn IdAnimateurColumn => this.Columns["IdAnimateur"];
             internal void InitVars() { }
@@ -204,7 +204,7 @@ namespace GarvaRen.Schemas {
         public partial class AnimateurInfo_CleDataTable : global::System.Data.DataTable {
             
             public AnimateurInfo_CleDataTable() : base("AnimateurInfo_Cle") {
-                InitColumns(this, "Societe:s Cle:s Actif:b VisibleEcran:b ParametreUnique:b SaisieAutorisee:b", "Societe", "Cle");
+                InitColumns(this, "Societe:s Cle:s Actif:b VisibleEcran:b ParametreUnique:b SaisieAutorisee:b Libelle:s Ordre:i", "Societe", "Cle");
             }
             internal void InitVars() { }
             protected override global::System.Data.DataTable CreateInstance() => new AnimateurInfo_CleDataTable();
@@ -222,7 +222,7 @@ namespace GarvaRen.Schemas {
         public partial class AnimateurStageSessionDataTable : global::System.Data.DataTable {
             
             public AnimateurStageSessionDataTable() : base("AnimateurStageSession") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdAnimateur:g IdStageSession:g");
+                InitColumns(this, "Id:g Societe:s Actif:b IdAnimateur:g IdStageSession:g IdBizParametre:g Nombre:i");
             }
             public global::System.Data.DataColumn IdAnimateurColumn => this.Columns["IdAnimateur"];
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
@@ -242,7 +242,7 @@ namespace GarvaRen.Schemas {
         public partial class AnimateurStructureDataTable : global::System.Data.DataTable {
             
             public AnimateurStructureDataTable() : base("AnimateurStructure") {
-                InitColumns(this, "IdAnimateurStructure:g Societe:s Actif:b Statut:s", "IdAnimateurStructure");
+                InitColumns(this, "IdAnimateurStructure:g Societe:s Actif:b Statut:s Libelle:s", "IdAnimateurStructure");
             }
             public global::System.Data.DataColumn IdAnimateurStructureColumn => this.Columns["IdAnimateurStructure"];
             public global::System.Data.DataColumn StatutColumn => this.Columns["Statut"];
@@ -262,7 +262,7 @@ namespace GarvaRen.Schemas {
         public partial class BizLogoDataTable : global::System.Data.DataTable {
             
             public BizLogoDataTable() : base("BizLogo") {
-                InitColumns(this, "Id:g Societe:s Actif:b", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdReference:g Libelle:s Logo:x", "Id");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             internal void InitVars() { }
@@ -281,7 +281,7 @@ namespace GarvaRen.Schemas {
         public partial class BizParametreDataTable : global::System.Data.DataTable {
             
             public BizParametreDataTable() : base("BizParametre") {
-                InitColumns(this, "IdParametre:g Societe:s Actif:b Type:s Keyword:s", "IdParametre");
+                InitColumns(this, "IdParametre:g Societe:s Actif:b Type:s Keyword:s Libelle:s Ordre:i ByDefault:b IsParamApplication:b Valeur:s", "IdParametre");
             }
             public global::System.Data.DataColumn IdParametreColumn => this.Columns["IdParametre"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -301,7 +301,7 @@ namespace GarvaRen.Schemas {
         public partial class CfgCiviliteDataTable : global::System.Data.DataTable {
             
             public CfgCiviliteDataTable() : base("CfgCivilite") {
-                InitColumns(this, "IdCivilite:s Societe:s Actif:b", "IdCivilite");
+                InitColumns(this, "IdCivilite:s Societe:s Actif:b Libelle:s", "IdCivilite");
             }
             public global::System.Data.DataColumn IdCiviliteColumn => this.Columns["IdCivilite"];
             internal void InitVars() { }
@@ -320,7 +320,7 @@ namespace GarvaRen.Schemas {
         public partial class CfgStatutDataTable : global::System.Data.DataTable {
             
             public CfgStatutDataTable() : base("CfgStatut") {
-                InitColumns(this, "Statut:s Societe:s Actif:b", "Statut");
+                InitColumns(this, "Statut:s Societe:s Actif:b Libelle:s", "Statut");
             }
             public global::System.Data.DataColumn StatutColumn => this.Columns["Statut"];
             internal void InitVars() { }
@@ -339,7 +339,7 @@ namespace GarvaRen.Schemas {
         public partial class CompetenceDataTable : global::System.Data.DataTable {
             
             public CompetenceDataTable() : base("Competence") {
-                InitColumns(this, "Id:g Societe:s Actif:b");
+                InitColumns(this, "Id:g Societe:s Actif:b Referentiel:s Code:s Libelle:s");
             }
             public global::System.Data.DataColumn IdColumn => this.Columns["Id"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -401,7 +401,7 @@ namespace GarvaRen.Schemas {
         public partial class EntrepriseDataTable : global::System.Data.DataTable {
             
             public EntrepriseDataTable() : base("Entreprise") {
-                InitColumns(this, "IdEntreprise:g Societe:s Actif:b IdActivite:g IdEntrepriseStat:g IdOrganisme:g Statut:s Prospect:b", "IdEntreprise");
+                InitColumns(this, "IdEntreprise:g Societe:s Actif:b IdActivite:g IdEntrepriseStat:g IdOrganisme:g Statut:s Prospect:b RaisonSociale:s Siret:s CodePostal:s Ville:s Secteur:s Effectif:i Note:s UtilisateurAffaire:s", "IdEntreprise");
             }
             public global::System.Data.DataColumn IdEntrepriseColumn => this.Columns["IdEntreprise"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -448,7 +448,7 @@ namespace GarvaRen.Schemas {
         public partial class EntrepriseActiviteDataTable : global::System.Data.DataTable {
             
             public EntrepriseActiviteDataTable() : base("EntrepriseActivite") {
-                InitColumns(this, "IdActivite:g Societe:s Actif:b", "IdActivite");
+                InitColumns(this, "IdActivite:g Societe:s Actif:b Libelle:s", "IdActivite");
             }
             public global::System.Data.DataColumn IdActiviteColumn => this.Columns["IdActivite"];
             internal void InitVars() { }
@@ -467,7 +467,7 @@ namespace GarvaRen.Schemas {
         public partial class EntrepriseInfoDataTable : global::System.Data.DataTable {
             
             public EntrepriseInfoDataTable() : base("EntrepriseInfo") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdEntreprise:g Cle:s", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdEntreprise:g Cle:s Valeur:s", "Id");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn IdEntrepriseColumn => this.Columns["IdEntreprise"];
@@ -488,7 +488,7 @@ namespace GarvaRen.Schemas {
         public partial class EntrepriseInfo_CleDataTable : global::System.Data.DataTable {
             
             public EntrepriseInfo_CleDataTable() : base("EntrepriseInfo_Cle") {
-                InitColumns(this, "Societe:s Cle:s Actif:b VisibleEcran:b ParametreUnique:b SaisieAutorisee:b", "Societe", "Cle");
+                InitColumns(this, "Societe:s Cle:s Actif:b VisibleEcran:b ParametreUnique:b SaisieAutorisee:b Libelle:s Ordre:i", "Societe", "Cle");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn CleColumn => this.Columns["Cle"];
@@ -508,7 +508,7 @@ namespace GarvaRen.Schemas {
         public partial class EntrepriseStageSessionDataTable : global::System.Data.DataTable {
             
             public EntrepriseStageSessionDataTable() : base("EntrepriseStageSession") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdEntreprise:g IdStageSession:g");
+                InitColumns(this, "Id:g Societe:s Actif:b IdEntreprise:g IdStageSession:g IdBizParametre:g Nombre:i");
             }
             public global::System.Data.DataColumn IdEntrepriseColumn => this.Columns["IdEntreprise"];
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
@@ -528,7 +528,7 @@ namespace GarvaRen.Schemas {
         public partial class EntrepriseWkGroupDataTable : global::System.Data.DataTable {
             
             public EntrepriseWkGroupDataTable() : base("EntrepriseWkGroup") {
-                InitColumns(this, "IdEntreprise:g Societe:s Actif:b", "IdEntreprise");
+                InitColumns(this, "IdEntreprise:g Societe:s Actif:b RaisonSociale:s", "IdEntreprise");
             }
             internal void InitVars() { }
             protected override global::System.Data.DataTable CreateInstance() => new EntrepriseWkGroupDataTable();
@@ -546,7 +546,7 @@ namespace GarvaRen.Schemas {
         public partial class FactureAchatDataTable : global::System.Data.DataTable {
             
             public FactureAchatDataTable() : base("FactureAchat") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdFournisseur:g IdModeReglement:g");
+                InitColumns(this, "Id:g Societe:s Actif:b IdFournisseur:g IdModeReglement:g NumFacture:s DateFacture:d DateReglement:d MontantHt:n MontantTva:n MontantTtc:n");
             }
             public global::System.Data.DataColumn IdColumn => this.Columns["Id"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -568,7 +568,7 @@ namespace GarvaRen.Schemas {
         public partial class FactureAchatDetailDataTable : global::System.Data.DataTable {
             
             public FactureAchatDetailDataTable() : base("FactureAchatDetail") {
-                InitColumns(this, "Id:g IdFactureAchat:g IdAnimateur:g IdRubrique1:g IdRubrique2:g IdStageSession:g", "Id");
+                InitColumns(this, "Id:g IdFactureAchat:g IdAnimateur:g IdRubrique1:g IdRubrique2:g IdStageSession:g Libelle:s MontantHt:n", "Id");
             }
             public global::System.Data.DataColumn IdFactureAchatColumn => this.Columns["IdFactureAchat"];
             public global::System.Data.DataColumn IdAnimateurColumn => this.Columns["IdAnimateur"];
@@ -591,7 +591,7 @@ namespace GarvaRen.Schemas {
         public partial class FactureVenteDataTable : global::System.Data.DataTable {
             
             public FactureVenteDataTable() : base("FactureVente") {
-                InitColumns(this, "Id:g Societe:s Actif:b");
+                InitColumns(this, "Id:g Societe:s Actif:b IdTiers:g IdModeReglement:g NumFacture:s DateFacture:d DateReglement:d MontantHt:n MontantTva:n MontantTtc:n");
             }
             public global::System.Data.DataColumn IdColumn => this.Columns["Id"];
             internal void InitVars() { }
@@ -610,7 +610,7 @@ namespace GarvaRen.Schemas {
         public partial class FactureVenteDetailDataTable : global::System.Data.DataTable {
             
             public FactureVenteDetailDataTable() : base("FactureVenteDetail") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdFactureVente:g IdPoste1:g IdStageEntreprise:g IdStageSession:g", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdFactureVente:g IdPoste1:g IdStageEntreprise:g IdStageSession:g Libelle:s Quantite:n PrixUnitaire:n MontantHt:n", "Id");
             }
             public global::System.Data.DataColumn IdFactureVenteColumn => this.Columns["IdFactureVente"];
             public global::System.Data.DataColumn IdPoste1Column => this.Columns["IdPoste1"];
@@ -632,7 +632,7 @@ namespace GarvaRen.Schemas {
         public partial class FournisseurDataTable : global::System.Data.DataTable {
             
             public FournisseurDataTable() : base("Fournisseur") {
-                InitColumns(this, "IdFournisseur:g Societe:s Actif:b Statut:s", "IdFournisseur");
+                InitColumns(this, "IdFournisseur:g Societe:s Actif:b Statut:s RaisonSociale:s", "IdFournisseur");
             }
             public global::System.Data.DataColumn IdFournisseurColumn => this.Columns["IdFournisseur"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -676,7 +676,7 @@ namespace GarvaRen.Schemas {
         public partial class FournisseurInfoDataTable : global::System.Data.DataTable {
             
             public FournisseurInfoDataTable() : base("FournisseurInfo") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdFournisseur:g Cle:s", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdFournisseur:g Cle:s Valeur:s", "Id");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn IdFournisseurColumn => this.Columns["IdFournisseur"];
@@ -697,7 +697,7 @@ namespace GarvaRen.Schemas {
         public partial class FournisseurInfo_CleDataTable : global::System.Data.DataTable {
             
             public FournisseurInfo_CleDataTable() : base("FournisseurInfo_Cle") {
-                InitColumns(this, "Societe:s Cle:s Actif:b VisibleEcran:b ParametreUnique:b SaisieAutorisee:b", "Societe", "Cle");
+                InitColumns(this, "Societe:s Cle:s Actif:b VisibleEcran:b ParametreUnique:b SaisieAutorisee:b Libelle:s Ordre:i", "Societe", "Cle");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn CleColumn => this.Columns["Cle"];
@@ -717,7 +717,7 @@ namespace GarvaRen.Schemas {
         public partial class OrganismeDataTable : global::System.Data.DataTable {
             
             public OrganismeDataTable() : base("Organisme") {
-                InitColumns(this, "IdOrganisme:g Societe:s Actif:b Statut:s", "IdOrganisme");
+                InitColumns(this, "IdOrganisme:g Societe:s Actif:b Statut:s Libelle:s", "IdOrganisme");
             }
             public global::System.Data.DataColumn IdOrganismeColumn => this.Columns["IdOrganisme"];
             public global::System.Data.DataColumn StatutColumn => this.Columns["Statut"];
@@ -737,7 +737,7 @@ namespace GarvaRen.Schemas {
         public partial class ScdDateDataTable : global::System.Data.DataTable {
             
             public ScdDateDataTable() : base("ScdDate") {
-                InitColumns(this, "Id:g Societe:s Actif:b", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdScdDateRessource:g IdScdDateLabel:g DateDebut:d DateFin:d Sujet:s Description:s", "Id");
             }
             internal void InitVars() { }
             protected override global::System.Data.DataTable CreateInstance() => new ScdDateDataTable();
@@ -755,7 +755,7 @@ namespace GarvaRen.Schemas {
         public partial class ScdDateLabelDataTable : global::System.Data.DataTable {
             
             public ScdDateLabelDataTable() : base("ScdDateLabel") {
-                InitColumns(this, "Id:g Societe:s Actif:b", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b Libelle:s Couleur:i", "Id");
             }
             internal void InitVars() { }
             protected override global::System.Data.DataTable CreateInstance() => new ScdDateLabelDataTable();
@@ -773,7 +773,7 @@ namespace GarvaRen.Schemas {
         public partial class ScdDateRessourceDataTable : global::System.Data.DataTable {
             
             public ScdDateRessourceDataTable() : base("ScdDateRessource") {
-                InitColumns(this, "Id:g Societe:s Actif:b", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdSite:g Libelle:s", "Id");
             }
             internal void InitVars() { }
             protected override global::System.Data.DataTable CreateInstance() => new ScdDateRessourceDataTable();
@@ -791,7 +791,7 @@ namespace GarvaRen.Schemas {
         public partial class SecDroitDataTable : global::System.Data.DataTable {
             
             public SecDroitDataTable() : base("SecDroit") {
-                InitColumns(this, "Societe:s Actif:b Lien:s Role:s Utilisateur:s");
+                InitColumns(this, "Societe:s Actif:b Lien:s Role:s Utilisateur:s Id:g AllowShow:b AllowCreate:b AllowEdit:b AllowDelete:b");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn LienColumn => this.Columns["Lien"];
@@ -813,7 +813,7 @@ namespace GarvaRen.Schemas {
         public partial class SecLienDataTable : global::System.Data.DataTable {
             
             public SecLienDataTable() : base("SecLien") {
-                InitColumns(this, "Societe:s Lien:s Actif:b");
+                InitColumns(this, "Societe:s Lien:s Actif:b Libelle:s");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn LienColumn => this.Columns["Lien"];
@@ -833,7 +833,7 @@ namespace GarvaRen.Schemas {
         public partial class SecRoleDataTable : global::System.Data.DataTable {
             
             public SecRoleDataTable() : base("SecRole") {
-                InitColumns(this, "Societe:s Role:s Actif:b", "Societe", "Role");
+                InitColumns(this, "Societe:s Role:s Actif:b Libelle:s", "Societe", "Role");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn RoleColumn => this.Columns["Role"];
@@ -874,7 +874,7 @@ namespace GarvaRen.Schemas {
         public partial class SecUtilisateurDataTable : global::System.Data.DataTable {
             
             public SecUtilisateurDataTable() : base("SecUtilisateur") {
-                InitColumns(this, "Societe:s Utilisateur:s Actif:b", "Societe", "Utilisateur");
+                InitColumns(this, "Societe:s Utilisateur:s Actif:b MotDePasse:s Nom:s Prenom:s EMail:s DocumentsPath:s EditionsPath:s ImportScanPath:s ShowBadges:b ShowPlanningLogin:b", "Societe", "Utilisateur");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             public global::System.Data.DataColumn UtilisateurColumn => this.Columns["Utilisateur"];
@@ -894,7 +894,7 @@ namespace GarvaRen.Schemas {
         public partial class SiteDataTable : global::System.Data.DataTable {
             
             public SiteDataTable() : base("Site") {
-                InitColumns(this, "IdSite:g Societe:s Actif:b", "IdSite");
+                InitColumns(this, "IdSite:g Societe:s Actif:b Libelle:s", "IdSite");
             }
             public global::System.Data.DataColumn IdSiteColumn => this.Columns["IdSite"];
             internal void InitVars() { }
@@ -913,7 +913,7 @@ namespace GarvaRen.Schemas {
         public partial class SocieteDataTable : global::System.Data.DataTable {
             
             public SocieteDataTable() : base("Societe") {
-                InitColumns(this, "Societe:s Actif:b", "Societe");
+                InitColumns(this, "Societe:s Actif:b Libelle:s", "Societe");
             }
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
             internal void InitVars() { }
@@ -941,7 +941,7 @@ namespace GarvaRen.Schemas {
         public partial class StageAnimateurDataTable : global::System.Data.DataTable {
             
             public StageAnimateurDataTable() : base("StageAnimateur") {
-                InitColumns(this, "IdStageAnimateur:g Societe:s Actif:b IdStageSession:g IdAnimateur:g IdAnimateurStructure:g IdTva:g IdTypeContrat:g", "IdStageAnimateur");
+                InitColumns(this, "IdStageAnimateur:g Societe:s Actif:b IdStageSession:g IdAnimateur:g IdAnimateurStructure:g IdTva:g IdTypeContrat:g TxTotalHt:n IsFactureOk:b", "IdStageAnimateur");
             }
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
             public global::System.Data.DataColumn IdAnimateurColumn => this.Columns["IdAnimateur"];
@@ -964,7 +964,7 @@ namespace GarvaRen.Schemas {
         public partial class StageDateDataTable : global::System.Data.DataTable {
             
             public StageDateDataTable() : base("StageDate") {
-                InitColumns(this, "IdStageDate:g Societe:s Actif:b IdStageSession:g IdAnimateur:g IdAnimateur2:g IdSite:g IdSiteEntreprise:g");
+                InitColumns(this, "IdStageDate:g Societe:s Actif:b IdStageSession:g IdAnimateur:g IdAnimateur2:g IdSite:g IdSiteEntreprise:g Date:d HeureDebut:d HeureFin:d NbHeures:n CoutSite:n");
             }
             public global::System.Data.DataColumn IdStageDateColumn => this.Columns["IdStageDate"];
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
@@ -988,7 +988,7 @@ namespace GarvaRen.Schemas {
         public partial class StageDefinitionDataTable : global::System.Data.DataTable {
             
             public StageDefinitionDataTable() : base("StageDefinition") {
-                InitColumns(this, "IdStageDefinition:g Societe:s Actif:b IdCaces:g IdStageSuivant:g IdStageTheme:g IdUniteDelaiStageSuivant:g");
+                InitColumns(this, "IdStageDefinition:g Societe:s Actif:b IdCaces:g IdStageSuivant:g IdStageTheme:g IdUniteDelaiStageSuivant:g DelaiStageSuivant:i Intitule:s Code:s CodeExterne:s Famille:s");
             }
             public global::System.Data.DataColumn IdStageDefinitionColumn => this.Columns["IdStageDefinition"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -1012,7 +1012,7 @@ namespace GarvaRen.Schemas {
         public partial class StageDefinitionCacesDataTable : global::System.Data.DataTable {
             
             public StageDefinitionCacesDataTable() : base("StageDefinitionCaces") {
-                InitColumns(this, "IdCaces:g Societe:s Actif:b IdUniteDelai:g", "IdCaces");
+                InitColumns(this, "IdCaces:g Societe:s Actif:b IdUniteDelai:g Caces:s Libelle:s Delai:i", "IdCaces");
             }
             public global::System.Data.DataColumn IdCacesColumn => this.Columns["IdCaces"];
             public global::System.Data.DataColumn IdUniteDelaiColumn => this.Columns["IdUniteDelai"];
@@ -1041,7 +1041,7 @@ namespace GarvaRen.Schemas {
         public partial class StageDefinitionCacesCategorieDataTable : global::System.Data.DataTable {
             
             public StageDefinitionCacesCategorieDataTable() : base("StageDefinitionCacesCategorie") {
-                InitColumns(this, "IdCacesCategorie:g Societe:s Actif:b IdCaces:g IdMention1:g IdMention2:g IdMention3:g IdMention4:g", "IdCacesCategorie");
+                InitColumns(this, "IdCacesCategorie:g Societe:s Actif:b IdCaces:g IdMention1:g IdMention2:g IdMention3:g IdMention4:g Libelle:s NbUtPratiqueCategorie:i NbUtPratiqueMention1:i NbUtPratiqueMention2:i NbUtPratiqueMention3:i NbUtPratiqueMention4:i", "IdCacesCategorie");
             }
             public global::System.Data.DataColumn IdCacesCategorieColumn => this.Columns["IdCacesCategorie"];
             public global::System.Data.DataColumn IdMention1Column => this.Columns["IdMention1"];
@@ -1064,7 +1064,7 @@ namespace GarvaRen.Schemas {
         public partial class StageDefinitionCacesMentionDataTable : global::System.Data.DataTable {
             
             public StageDefinitionCacesMentionDataTable() : base("StageDefinitionCacesMention") {
-                InitColumns(this, "IdMention:g Societe:s Actif:b", "IdMention");
+                InitColumns(this, "IdMention:g Societe:s Actif:b Libelle:s", "IdMention");
             }
             public global::System.Data.DataColumn IdMentionColumn => this.Columns["IdMention"];
             internal void InitVars() { }
@@ -1083,7 +1083,7 @@ namespace GarvaRen.Schemas {
         public partial class StageDefinitionProgrammeDataTable : global::System.Data.DataTable {
             
             public StageDefinitionProgrammeDataTable() : base("StageDefinitionProgramme") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdStageDefinition:g", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdStageDefinition:g ContenuHtml:s", "Id");
             }
             public global::System.Data.DataColumn IdStageDefinitionColumn => this.Columns["IdStageDefinition"];
             internal void InitVars() { }
@@ -1102,7 +1102,7 @@ namespace GarvaRen.Schemas {
         public partial class StageEntrepriseDataTable : global::System.Data.DataTable {
             
             public StageEntrepriseDataTable() : base("StageEntreprise") {
-                InitColumns(this, "IdStageEntreprise:g Societe:s Actif:b IdStageSession:g IdEntreprise:g IdTiersFacturation:g IdTypeFacture:g UtilisateurAffaire:s");
+                InitColumns(this, "IdStageEntreprise:g Societe:s Actif:b IdStageSession:g IdEntreprise:g IdTiersFacturation:g IdTypeFacture:g UtilisateurAffaire:s NumReference:s CoutStage:n CoutHoraireHt:n CoutStagiaire:n IsSousTraitance:b Note:s");
             }
             public global::System.Data.DataColumn IdStageEntrepriseColumn => this.Columns["IdStageEntreprise"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -1155,7 +1155,7 @@ namespace GarvaRen.Schemas {
         public partial class StageSessionDataTable : global::System.Data.DataTable {
             
             public StageSessionDataTable() : base("StageSession") {
-                InitColumns(this, "IdStageSession:g Societe:s Actif:b IdStageDefinition:g IdCaces:g IdStageSessionParcours:g", "IdStageSession");
+                InitColumns(this, "IdStageSession:g Societe:s Actif:b IdStageDefinition:g IdCaces:g IdStageSessionParcours:g NumDossier:s Libelle:s NbPlaces:i Previsionnel:b Inter:b Token:s TypeFormation:s WebShow:b WebText01:s DateCloture:d Note:s", "IdStageSession");
             }
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -1188,7 +1188,7 @@ namespace GarvaRen.Schemas {
         public partial class StageSessionParcoursDataTable : global::System.Data.DataTable {
             
             public StageSessionParcoursDataTable() : base("StageSessionParcours") {
-                InitColumns(this, "IdStageSessionParcours:g Societe:s Actif:b IdAnimateur:g", "IdStageSessionParcours");
+                InitColumns(this, "IdStageSessionParcours:g Societe:s Actif:b IdAnimateur:g Libelle:s DateDebut:d DateFin:d", "IdStageSessionParcours");
             }
             public global::System.Data.DataColumn IdStageSessionParcoursColumn => this.Columns["IdStageSessionParcours"];
             public global::System.Data.DataColumn IdAnimateurColumn => this.Columns["IdAnimateur"];
@@ -1217,7 +1217,7 @@ namespace GarvaRen.Schemas {
         public partial class StageSessionProgrammeDataTable : global::System.Data.DataTable {
             
             public StageSessionProgrammeDataTable() : base("StageSessionProgramme") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdStageSession:g IdEtatRecrutement:g IdLangueFormation:g IdModaliteAdmission:g IdModaliteEnseignement:g IdModaliteEntreesSorties:g IdObjectifGeneralFormation:g IdParcoursFormation:g IdRythmeFormation:g IdTauxTva:g", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdStageSession:g IdEtatRecrutement:g IdLangueFormation:g IdModaliteAdmission:g IdModaliteEnseignement:g IdModaliteEntreesSorties:g IdObjectifGeneralFormation:g IdParcoursFormation:g IdRythmeFormation:g IdTauxTva:g WebShow:b Objectif1:s Objectif2:s Objectif3:s Objectif4:s", "Id");
             }
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
             public global::System.Data.DataColumn IdEtatRecrutementColumn => this.Columns["IdEtatRecrutement"];
@@ -1245,7 +1245,7 @@ namespace GarvaRen.Schemas {
         public partial class StageStagiaireDataTable : global::System.Data.DataTable {
             
             public StageStagiaireDataTable() : base("StageStagiaire") {
-                InitColumns(this, "IdStageStagiaire:g Societe:s Actif:b IdStageSession:g IdStageDate:g IdStageEntreprise:g IdStagiaire:g IdEntreprise:g");
+                InitColumns(this, "IdStageStagiaire:g Societe:s Actif:b IdStageSession:g IdStageDate:g IdStageEntreprise:g IdStagiaire:g IdEntreprise:g NbHeures:n IsAbsent:b");
             }
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
             public global::System.Data.DataColumn IdStageDateColumn => this.Columns["IdStageDate"];
@@ -1296,7 +1296,7 @@ namespace GarvaRen.Schemas {
         public partial class StageThemeDataTable : global::System.Data.DataTable {
             
             public StageThemeDataTable() : base("StageTheme") {
-                InitColumns(this, "IdStageTheme:g Societe:s Actif:b", "IdStageTheme");
+                InitColumns(this, "IdStageTheme:g Societe:s Actif:b Libelle:s", "IdStageTheme");
             }
             public global::System.Data.DataColumn IdStageThemeColumn => this.Columns["IdStageTheme"];
             public global::System.Data.DataColumn SocieteColumn => this.Columns["Societe"];
@@ -1316,7 +1316,7 @@ namespace GarvaRen.Schemas {
         public partial class StagiaireDataTable : global::System.Data.DataTable {
             
             public StagiaireDataTable() : base("Stagiaire") {
-                InitColumns(this, "IdStagiaire:g Societe:s Actif:b Civilite:s IdEntreprise:g IdStatut:g", "IdStagiaire");
+                InitColumns(this, "IdStagiaire:g Societe:s Actif:b Civilite:s IdEntreprise:g IdStatut:g Nom:s Prenom:s DateNaissance:d Note:s", "IdStagiaire");
             }
             public global::System.Data.DataColumn IdStagiaireColumn => this.Columns["IdStagiaire"];
             public global::System.Data.DataColumn CiviliteColumn => this.Columns["Civilite"];
@@ -1347,7 +1347,7 @@ namespace GarvaRen.Schemas {
         public partial class StagiaireCacesDataTable : global::System.Data.DataTable {
             
             public StagiaireCacesDataTable() : base("StagiaireCaces") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdStageSession:g IdCacesCategorie:g IdEntreprise:g IdMention1:g IdMention2:g IdMention3:g IdMention4:g IdTesteur:g IdTesteurTheo:g");
+                InitColumns(this, "Id:g Societe:s Actif:b IdStageSession:g IdCacesCategorie:g IdEntreprise:g IdMention1:g IdMention2:g IdMention3:g IdMention4:g IdTesteur:g IdTesteurTheo:g IdStagiaire:g DateTest:d IsReussi:b");
             }
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
             public global::System.Data.DataColumn IdCacesCategorieColumn => this.Columns["IdCacesCategorie"];
@@ -1374,7 +1374,7 @@ namespace GarvaRen.Schemas {
         public partial class StagiaireHabElecDataTable : global::System.Data.DataTable {
             
             public StagiaireHabElecDataTable() : base("StagiaireHabElec") {
-                InitColumns(this, "IdStagiaireHabElec:g Societe:s Actif:b IdStagiaire:g IdStageSession:g IdEntreprise:g IdHabPersonnel:g", "IdStagiaireHabElec");
+                InitColumns(this, "IdStagiaireHabElec:g Societe:s Actif:b IdStagiaire:g IdStageSession:g IdEntreprise:g IdHabPersonnel:g HabSymbole:s", "IdStagiaireHabElec");
             }
             public global::System.Data.DataColumn IdStagiaireColumn => this.Columns["IdStagiaire"];
             public global::System.Data.DataColumn IdStageSessionColumn => this.Columns["IdStageSession"];
@@ -1500,7 +1500,7 @@ namespace GarvaRen.Schemas {
         public partial class TiersContactDataTable : global::System.Data.DataTable {
             
             public TiersContactDataTable() : base("TiersContact") {
-                InitColumns(this, "Id:g Societe:s Actif:b IdTiers:g", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdTiers:g Nom:s Prenom:s Tel:s TelMobile:s EMail:s IsPrincipal:b", "Id");
             }
             public global::System.Data.DataColumn IdTiersColumn => this.Columns["IdTiers"];
             internal void InitVars() { }
@@ -1519,7 +1519,7 @@ namespace GarvaRen.Schemas {
         public partial class TiersGeolocalisationDataTable : global::System.Data.DataTable {
             
             public TiersGeolocalisationDataTable() : base("TiersGeolocalisation") {
-                InitColumns(this, "Id:g Societe:s Actif:b", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdTiers:g Latitude:n Longitude:n", "Id");
             }
             internal void InitVars() { }
             protected override global::System.Data.DataTable CreateInstance() => new TiersGeolocalisationDataTable();
@@ -1537,7 +1537,7 @@ namespace GarvaRen.Schemas {
         public partial class VirtualTreeViewDataTable : global::System.Data.DataTable {
             
             public VirtualTreeViewDataTable() : base("VirtualTreeView") {
-                InitColumns(this, "Id:g Societe:s Actif:b", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b IdParent:g Niveau:i Libelle:s", "Id");
             }
             internal void InitVars() { }
             protected override global::System.Data.DataTable CreateInstance() => new VirtualTreeViewDataTable();
@@ -1555,7 +1555,7 @@ namespace GarvaRen.Schemas {
         public partial class WebMessageDataTable : global::System.Data.DataTable {
             
             public WebMessageDataTable() : base("WebMessage") {
-                InitColumns(this, "Id:g Societe:s Actif:b", "Id");
+                InitColumns(this, "Id:g Societe:s Actif:b Message:s DateMessage:d", "Id");
             }
             internal void InitVars() { }
             protected override global::System.Data.DataTable CreateInstance() => new WebMessageDataTable();

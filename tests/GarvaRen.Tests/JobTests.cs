@@ -213,8 +213,16 @@ namespace GarvaRen.Tests
             Assert.Equal("nomail", Rows(c.SecDroits, d => d.ByLogin(s.Societe, "nomail"), 1)[0]["Utilisateur"]);
             Rows(c.SecRoles, d => d.ByLogin(s.Societe), 1);
             Rows(c.SecRolesUtilisateurs, d => d.ByLogin(s.Societe, "jdoe"), 1);
-            c.SecLiens.ByLogin();
-            Assert.Contains(c.DataSet.SecLien.Rows.Cast<DataRow>(), r => (string)r["Lien"] == "SESSIONS");
+            // A second link of the same société, saved through the library on a table never loaded.
+            DataRow link = c.DataSet.SecLien.NewRow();
+            (link["Societe"], link["Lien"], link["Libelle"]) = (s.Societe, "PLANNING", "Planning");
+            c.DataSet.SecLien.Rows.Add(link);
+            BaseDb.SetUserInfo(link, "jdoe");
+            Assert.Equal(1, c.SecLiens.Update());
+            DsController check = NewController();
+            check.SecLiens.ByLogin();
+            Assert.Contains(check.DataSet.SecLien.Rows.Cast<DataRow>(), r => (string)r["Lien"] == "SESSIONS");
+            Assert.Contains(check.DataSet.SecLien.Rows.Cast<DataRow>(), r => (string)r["Lien"] == "PLANNING");
         }
 
         [Fact]
