@@ -30,6 +30,22 @@ namespace GarvaRen.Schemas {
         }
         
         /// <summary>
+        /// Named by the XmlSchemaProvider attribute: the type that XmlSerializer gives this DataSet
+        /// is a sequence of any element of its namespace, and the set receives the DataSet's own
+        /// schema unless it already holds that namespace.
+        /// </summary>
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            GarvaRenDs ds = new GarvaRenDs();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            sequence.Items.Add(new global::System.Xml.Schema.XmlSchemaAny { Namespace = ds.Namespace });
+            global::System.Xml.Schema.XmlSchema schema = ds.GetSchemaSerializable();
+            if (!xs.Contains(schema.TargetNamespace)) {
+                xs.Add(schema);
+            }
+            return new global::System.Xml.Schema.XmlSchemaComplexType { Particle = sequence };
+        }
+        
+        /// <summary>
         /// Shorthand for a full refresh: re-binds the table and relation fields and also runs each
         /// found table's own InitVars.
         /// </summary>

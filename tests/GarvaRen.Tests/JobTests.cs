@@ -2,9 +2,11 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using GarvaRen.Datas;
 using GarvaRen.Schemas;
+using System.Xml.Serialization;
 using Xunit;
 
 namespace GarvaRen.Tests
@@ -591,6 +593,18 @@ namespace GarvaRen.Tests
             var detail = Rows(a, d => d.BySocieteAndDetail(s.Societe), 1)[0];
             Assert.Equal(("A faire", "ACME", "D001"), ((string)detail["EtatLibelle"], (string)detail["EntrepriseLibelle"], (string)detail["NumDossier"]));
             Rows(a, d => d.ByStageSession(s.Session), 1);
+        }
+
+        [Fact]
+        public void Job22_CarryTheDataSetAsXml()
+        {
+            Rows(c.Entreprises, d => d.BySociete(SocieteRow()), 2);
+            var serializer = new XmlSerializer(typeof(GarvaRenDs));
+            var xml = new StringWriter();
+            serializer.Serialize(xml, c.DataSet);
+            var back = (GarvaRenDs)serializer.Deserialize(new StringReader(xml.ToString()));
+            Assert.Equal(s.Societe, back.Societe.Rows.Cast<DataRow>().Single()["Societe"]);
+            Assert.Equal(new[] { "ACME", "Groupe ACME" }, back.Entreprise.Rows.Cast<DataRow>().Select(r => (string)r["RaisonSociale"]).OrderBy(n => n));
         }
     }
 }
