@@ -443,7 +443,14 @@ namespace GarvaRen.Datas
                 ( (SqlDataAdapter)Adapter ).UpdateCommand.Transaction = (SqlTransaction)transaction;
                 ( (SqlDataAdapter)Adapter ).DeleteCommand.Transaction = (SqlTransaction)transaction;
             }
-            return Update();
+            try
+            {
+                return Update();
+            }
+            finally
+            {
+                _transaction = false;
+            }
         }
 
         /// <summary>

@@ -39,12 +39,11 @@ namespace GarvaRen.Datas
         /// </summary>
         public void ByTestCreneauHoraire(Guid idAnimateur, DateTime dateDebut, DateTime dateFin, Guid idStageDate)
         {
-            // Style 103 reads the text as dd/mm/yyyy, so the dates must format that way under the
-            // current culture.
+            // Style 103 reads the text as dd/mm/yyyy, the form SqlLiteral.Date writes.
             string strSql = String.Format("SELECT * FROM StageDate where idAnimateur  = '{0}'", idAnimateur)
-                + String.Format(" AND (( CONVERT(DATETIME,'{0}',103) BETWEEN HeureDebut AND HeureFin )", dateDebut)
-                + String.Format(" OR ( CONVERT(DATETIME,'{0}',103) BETWEEN HeureDebut AND HeureFin )", dateFin)
-                + String.Format(" OR ( CONVERT(DATETIME,'{0}',103) <= HeureDebut AND CONVERT(DATETIME,'{1}',103) >= HeureFin))", dateDebut, dateFin)
+                + String.Format(" AND (( CONVERT(DATETIME,'{0}',103) BETWEEN HeureDebut AND HeureFin )", SqlLiteral.Date(dateDebut))
+                + String.Format(" OR ( CONVERT(DATETIME,'{0}',103) BETWEEN HeureDebut AND HeureFin )", SqlLiteral.Date(dateFin))
+                + String.Format(" OR ( CONVERT(DATETIME,'{0}',103) <= HeureDebut AND CONVERT(DATETIME,'{1}',103) >= HeureFin))", SqlLiteral.Date(dateDebut), SqlLiteral.Date(dateFin))
                 + String.Format(" AND idStageDate <> '{0}'  ", idStageDate)
                 ;
 

@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+
 namespace GarvaRen.Datas
 {
     /// <summary>
@@ -14,6 +17,15 @@ namespace GarvaRen.Datas
         public static string Escape(string value)
         {
             return value == null ? null : value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Writes a date for a T-SQL string literal day first, as the database reads it
+        /// (dd/MM/yyyy HH:mm:ss), whatever the current culture.
+        /// </summary>
+        public static string Date(DateTime value)
+        {
+            return value.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
         }
     }
 }

@@ -74,9 +74,8 @@ namespace GarvaRen.Datas
 			else if (value is DateTime)
 			{
 				_sb.Append('\'');
-				// The DateTime is written with its culture-dependent ToString, so the literal's
-				// format follows the current thread culture.
-				_sb.Append(value);
+				// Day first whatever the current culture, as the database reads dates.
+				_sb.Append(SqlLiteral.Date((DateTime)value));
 				_sb.Append('\'');
 			}
 			else

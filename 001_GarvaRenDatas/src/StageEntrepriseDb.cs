@@ -196,7 +196,7 @@ namespace GarvaRen.Datas
                         "       COALESCE(dbo.Site.Libelle, dbo.Entreprise.RaisonSociale) AS Site, " +
                         "       ani.StatutAni AS SessionStatutAnimateur, " +
                         "       ani2.StatutAni AS SessionStatutAnimateur2 " +
-                        " FROM dbo.GetDatesEvents ('" + EscapeSql(societe.Societe) + "', '" + date.Date.ToShortDateString() + "') a " +
+                        " FROM dbo.GetDatesEvents ('" + EscapeSql(societe.Societe) + "', '" + SqlLiteral.Date(date.Date) + "') a " +
                         "    LEFT OUTER JOIN Entreprise c " +
                         "        ON a.IdEntreprise = c.IdEntreprise " +
                         "    LEFT OUTER JOIN dbo.Vue_StageSessionBase d " +

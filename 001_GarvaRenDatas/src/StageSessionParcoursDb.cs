@@ -5,12 +5,12 @@ using GarvaRen.Util;
 namespace GarvaRen.Datas
 {
 	/// <summary>
-	/// Lists learning paths, but its first constructor takes a StageSessionDataTable.
+	/// Lists learning paths.
 	/// </summary>
 	public class StageSessionParcoursDb : ReferentielDb
 	{
 
-		public StageSessionParcoursDb(GarvaRenDs.StageSessionDataTable table) : base(table){}
+		public StageSessionParcoursDb(GarvaRenDs.StageSessionParcoursDataTable table) : base(table){}
 		public StageSessionParcoursDb(string tableName) : base (tableName){}
 		public StageSessionParcoursDb(DataTable table) : base (table){}
 

@@ -154,7 +154,7 @@ namespace GarvaRen.Datas
                 sql = @"WITH cteNumberThem AS"+
                     @"(SELECT     ROW_NUMBER() OVER (PARTITION BY  Idstagiaire, IdStageDefinitionRecyclage, IdStageSessionARecycler " +
                     string.Format(@"ORDER BY  Idstagiaire, IdStageDefinitionRecyclage, IdStageSessionARecycler) AS RowNum, * from GetRecyclageStagiaire ('{0}', '{1}', '{2}',  '{3}', '{4}', '{5}')) ", 
-                            EscapeSql(societe), idEntreprise, idEntrepriseStat, dateDebut, dateFin, EscapeSql(Famille)) +
+                            EscapeSql(societe), idEntreprise, idEntrepriseStat, SqlLiteral.Date(dateDebut), SqlLiteral.Date(dateFin), EscapeSql(Famille)) +
                               "select a.*, b.Nom + ' ' + b.Prenom as StagiaireNom, " +
                               "c.Intitule as IntituleInitial, d.Intitule as IntituleRecyclage, e.RaisonSociale  from cteNumberThem a " +
                               "inner join Stagiaire b on a.IdStagiaire = b.IdStagiaire " +
@@ -162,7 +162,7 @@ namespace GarvaRen.Datas
                               "inner join StageDefinition d on a.IdStageDefinitionRecyclage = d.IdStageDefinition " +
                               string.Format("inner join Entreprise e on b.IdEntreprise = e.IdEntreprise where RowNum = 1 and " +
                                   "DateDernierStage >= '{0}' and DateDernierStage <= '{1}' ",
-                                  dateDebut, dateFin);
+                                  SqlLiteral.Date(dateDebut), SqlLiteral.Date(dateFin));
 
                 if (Famille != string.Empty)
                 {
@@ -182,13 +182,13 @@ namespace GarvaRen.Datas
                 sql = 
                    string.Format("select a.*, b.Nom + ' ' + b.Prenom as StagiaireNom, " +
                               "c.Intitule as IntituleInitial, d.Intitule as IntituleRecyclage, e.RaisonSociale  from GetRecyclageStagiaire ('{0}', '{1}', '{2}','{3}', '{4}', '{5}') a ",
-                                   EscapeSql(societe), idEntreprise, idEntrepriseStat, dateDebut, dateFin, EscapeSql(Famille)) +
+                                   EscapeSql(societe), idEntreprise, idEntrepriseStat, SqlLiteral.Date(dateDebut), SqlLiteral.Date(dateFin), EscapeSql(Famille)) +
                               "inner join Stagiaire b on a.IdStagiaire = b.IdStagiaire " +
                               "inner join StageDefinition c on a.IdStageDefinitionInitial = c.IdStageDefinition " +
                               "inner join StageDefinition d on a.IdStageDefinitionRecyclage = d.IdStageDefinition " +
                               string.Format("inner join Entreprise e on b.IdEntreprise = e.IdEntreprise where " +
                                   "DateDernierStage >= '{0}' and DateDernierStage <= '{1}' ",
-                                  dateDebut, dateFin);
+                                  SqlLiteral.Date(dateDebut), SqlLiteral.Date(dateFin));
 
                 if (Famille != string.Empty)
                 {

@@ -121,7 +121,7 @@ namespace GarvaRen.Datas
 "case when idcat9 is not null and cat9dateobtention is null then 'A' else c9.Libelle end as Categorie9,  " +
 "case when idcat10 is not null and cat10dateobtention is null then 'A' else c10.Libelle end as Categorie10, " +
 "coalesce(sit1.raisonsociale, sit2.libelle) as Site " +
-string.Format("from GetRecapCaces('{0}', '{1}', '{2}', '{3}') a ", EscapeSql(societe), idCaces, dateDebut, dateFin) +
+string.Format("from GetRecapCaces('{0}', '{1}', '{2}', '{3}') a ", EscapeSql(societe), idCaces, SqlLiteral.Date(dateDebut), SqlLiteral.Date(dateFin)) +
 "left outer join animateur b on a.IdAnimateur = b.IdAnimateur  " +
 "inner join stagiaire c on a.IdStagiaire = c.IdStagiaire " +
 "inner join entreprise d on a.IdEntreprise = d.IdEntreprise " +

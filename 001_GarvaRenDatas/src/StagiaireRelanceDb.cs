@@ -112,8 +112,8 @@ namespace GarvaRen.Datas
         }
 
         /// <summary>
-        /// The date is formatted with the current culture's DateTime.ToString, so the database has
-        /// to parse that text. It is compared for equality, so the time part must match too.
+        /// The date is written day first (SqlLiteral.Date) and compared for equality, so the time
+        /// part must match too.
         /// </summary>
         public void ByDate(Guid idStageInitial, DateTime datePrevue)
         {
@@ -124,7 +124,7 @@ namespace GarvaRen.Datas
                 "left outer join entreprise c on b.identreprise=c.identreprise inner join vue_stagesessionbase d " +
                 "on a.idstagesession = d.idstagesession where a.dateprochainesession = '{0}'  " +
                 "and a.IdStageSession = '{1}' ", 
-                datePrevue, idStageInitial );
+                SqlLiteral.Date(datePrevue), idStageInitial );
 
             Sql = new SqlStatement()
                 .Text(SqlString);

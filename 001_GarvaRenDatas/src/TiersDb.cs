@@ -71,7 +71,11 @@ namespace GarvaRen.Datas
                 sqlString = sqlString + "SELECT * FROM Vue_Select_Tiers where societe = '" + societe + "' and isOrganisme = 1 ";
             }
 
-            // If no flag is set, the statement is only " ORDER BY ..." and is not valid SQL.
+            // With no flag set, no type is selected and no row loads.
+            if (sqlString == string.Empty)
+            {
+                sqlString = "SELECT * FROM Vue_Select_Tiers where 1 = 0 ";
+            }
             sqlString = sqlString + " ORDER BY TiersType, TiersRaisonSociale ";
 
             Sql = new SqlStatement()

@@ -146,6 +146,10 @@ namespace GarvaRen.Tests
             sessions.Update(check.StageDates);
             Assert.Equal(DataRowState.Unchanged, date.RowState);
             Rows(NewController().StageDates, d => d.ByStage(session), 1);
+            // A plain Update after a transactional one accepts the rows it writes.
+            session["Libelle"] = "Renommée";
+            Assert.Equal(1, sessions.Update());
+            Assert.Equal(DataRowState.Unchanged, session.RowState);
 
             // Without applyToRows the rows stay pending though saved.
             date.Delete();
@@ -200,6 +204,8 @@ namespace GarvaRen.Tests
                     .RIGHT_JOIN(t, st).WHERE().LeftParenthis().IsNotNull(t.Columns["Societe"]).RightParenthis()
                     .GROUP_BY(t.Columns["Societe"], t.Columns["Actif"]).ToString().TrimEnd());
             Assert.Equal(" 'a' + 'b'", new SqlStatement().CONCAT("a", "b").ToString());
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal(" Entreprise.DateMaj <=  '13/12/2026 00:00:00'", new SqlStatement().LessThan(t.Columns["DateMaj"], new DateTime(2026, 12, 13)).ToString());
         }
 
         [Fact]
@@ -302,6 +308,7 @@ namespace GarvaRen.Tests
             var tiers = Rows(c.Tiers, d => d.ForSelectionBySociete(s.Societe, true, true, true, true), 4);
             Assert.Equal(new[] { "Animateur", "Entreprise", "Fournisseur", "Organisme" }, tiers.Cast<DataRow>().Select(r => (string)r["TiersType"]));
             Assert.Equal("ACME", Rows(c.Tiers, d => d.ForSelectionBySociete(s.Societe, true, false, false, false), 1)[0]["TiersRaisonSociale"]);
+            Rows(c.Tiers, d => d.ForSelectionBySociete(s.Societe, false, false, false, false), 0);
             var t = c.TiersContacts;
             Rows(t, d => d.BySociete(s.Societe), 6);
             Rows(t, d => d.BySocieteAndIsPrincipal(s.Societe), 5);
@@ -338,6 +345,8 @@ namespace GarvaRen.Tests
             Rows(c.Competences, d => d.ByTestCreneauHoraire(s.Animateur, s.Day1.AddHours(18), s.Day1.AddHours(19), Guid.NewGuid()), 0);
             Rows(c.CompetenceStageDefinitions, d => d.ByStageDefinition(s.Definition), 1);
             Assert.Equal("CHA", Rows(c.CompetenceStageDefinitions, d => d.ByCompetence(s.Competence), 1)[0]["Code"]);
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Rows(c.Competences, d => d.ByTestCreneauHoraire(s.Animateur, s.Day1.AddHours(10), s.Day1.AddHours(11), Guid.NewGuid()), 1);
         }
 
         [Fact]
@@ -445,6 +454,8 @@ namespace GarvaRen.Tests
             Rows(se, d => d.BySocieteForVente(s.Societe), 3);
             Rows(se, d => d.ByStatistique(s.Societe), 3);
             Assert.Equal("D003", Rows(se, d => d.ByOrganisme(s.Organisme), 1)[0]["NumDossier"]);
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Rows(se, d => d.ByEvents(SocieteRow(), s.Day1), 3);
         }
 
         [Fact]
@@ -472,6 +483,9 @@ namespace GarvaRen.Tests
             Rows(st, d => d.ByEntreprisePrevisionnel(s.Entreprise), 0);
             Assert.Equal(s.Day1.ToString("dd/MM/yyyy") + ", " + s.Day2.ToString("dd/MM/yyyy"),
                 Rows(st, d => d.ByStageEntrepriseGroupe(s.StageEntreprise), 2).Cast<DataRow>().Single(r => (string)r["Nom"] == "Dupont")["Dates"]);
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Rows(st, d => d.ByRecyclageStagiaire(s.Societe, s.Entreprise, Guid.Empty, "CACES", s.Day1, DateTime.Today, true), 2);
+            Rows(st, d => d.ByRecyclageStagiaire(s.Societe, Guid.Empty, Guid.Empty, string.Empty, s.Day1, DateTime.Today, false), 2);
         }
 
         [Fact]
@@ -500,6 +514,8 @@ namespace GarvaRen.Tests
             Assert.Equal("Durand Paul", Rows(sss, d => d.ByStatistique(s.Societe), 1)[0]["AnimateurNom"]);
             Assert.Equal(1, ((GarvaRenDs.StagiaireStageSessionRow)Rows(sss, d => d.ByStopRelance(s.Session, s.Stagiaire1), 1)[0]).Nombre);
             Rows(sss, d => d.StagiairesConventionGroupBySession(s.Session), 2);
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Rows(r, d => d.ByDate(s.Session, s.Echeance), 1);
         }
 
         [Fact]
@@ -525,6 +541,8 @@ namespace GarvaRen.Tests
             Assert.Equal(1L, Rows(hm, d => d.ByStagiaireRecapHabMecaWithRank(s.Societe, s.Stagiaire1), 1)[0]["Ordre"]);
             Rows(hm, d => d.ByHabMecaBefore(s.Societe, s.Session), 1);
             Assert.True(((GarvaRenDs.StagiaireHabMecaRow)hm.DataTable.Rows[0]).IsNoteNull());
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Rows(sc, d => d.ByRecapGeneralCaces(s.Societe, s.Caces, s.Day1.AddDays(-1), DateTime.Today), 1);
         }
 
         [Fact]

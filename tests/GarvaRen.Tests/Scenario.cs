@@ -70,8 +70,10 @@ namespace GarvaRen.Tests
             StageEntreprise = G(), StageAnimateur = G(), Stagiaire1 = G(), Stagiaire2 = G();
         public readonly Guid FactureAchat = G(), FactureAchatDetail = G(), FactureVente = G(), FactureVenteDetail = G(),
             Relance = G(), HabElec = G(), HabMeca = G(), ScdRessource = G();
-        public readonly DateTime Day1 = DateTime.Today.AddMonths(-2), Day2 = DateTime.Today.AddMonths(-1);
-        public readonly DateTime Echeance = DateTime.Today.AddYears(1);
+        // The 20th of a month, so that a date written month first cannot be read day first.
+        private static readonly DateTime Month20 = DateTime.Today.AddDays(20 - DateTime.Today.Day);
+        public readonly DateTime Day1 = Month20.AddMonths(-2), Day2 = Month20.AddMonths(-1);
+        public readonly DateTime Echeance = Month20.AddYears(1);
 
         private readonly DbConnection _conn;
 
