@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Part of the SQL Server stand-in: starts this machine's PostgreSQL 15 (installing it where it is
 # missing), creates the role and the database garvaren afresh, and loads stubs/sql and then the
-# project's schema (002_GarvaRenSchemas/sql). Safe to run again.
+# project's schema (GarvaRen.Schemas/sql). Safe to run again.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 root=$(cd "$here/.." && pwd)
@@ -33,6 +33,6 @@ load() { PGOPTIONS="-c check_function_bodies=off" psql -v ON_ERROR_STOP=1 -q -h 
 psql -v ON_ERROR_STOP=1 -q -h localhost -U garvaren -d garvaren -c "CREATE SCHEMA dbo"
 for f in "$here"/sql/*.sql; do load "$f"; done
 for f in tables functions views; do
-    [ -f "$root/002_GarvaRenSchemas/sql/$f.sql" ] && load "$root/002_GarvaRenSchemas/sql/$f.sql"
+    [ -f "$root/GarvaRen.Schemas/sql/$f.sql" ] && load "$root/GarvaRen.Schemas/sql/$f.sql"
 done
 echo "start-db: database garvaren ready"
