@@ -191,9 +191,9 @@ namespace GarvaRen.Datas
         public TiersGeolocalisationDb TiersGeolocalisations { get; }
 
         /// <summary>
-        /// Stays "SYSTEM" until a caller sets it.
+        /// Stays BaseDb.DefaultUser until a caller sets it.
         /// </summary>
-        public string User { get; set; } = "SYSTEM";
+        public string User { get; set; } = BaseDb.DefaultUser;
 
         /// <summary>
         /// Création des databases (self) à partir de l'ADF
