@@ -38,7 +38,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job01_ConnectAndAssemble()
+        public void ConnectAndAssemble()
         {
             var ds = new GarvaRenDs();
             DAL.InitializeDataset(ds);
@@ -75,7 +75,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job02_CommonFilters()
+        public void CommonFilters()
         {
             Rows(c.Stagiaires, d => d.BySociete(s.Societe), 2);
             Rows(c.Organismes, d => d.BySociete(SocieteRow(), true), 1);
@@ -109,7 +109,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job03_SaveChanges()
+        public void SaveChanges()
         {
             var db = c.Entreprises;
             db.BySociete(SocieteRow());
@@ -162,7 +162,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job04_CurrentRow()
+        public void CurrentRow()
         {
             var db = c.Entreprises;
             db.BySociete(SocieteRow());
@@ -184,7 +184,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job05_BuildSqlText()
+        public void BuildSqlText()
         {
             DataTable t = c.DataSet.Entreprise, st = c.DataSet.Stagiaire;
             string sql = new SqlStatement().SELECT_DISTINCT(t.Columns["IdEntreprise"]).FROM(t).INNER_JOIN(t, st, "IdEntreprise", "Societe")
@@ -209,7 +209,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job06_LoginAndRights()
+        public void LoginAndRights()
         {
             c.Societes.ByLogin();
             Assert.Contains(c.DataSet.Societe.Rows.Cast<DataRow>(), r => (string)r["Libelle"] == "Société " + s.Societe);
@@ -234,7 +234,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job07_SettingsAndReferenceLists()
+        public void SettingsAndReferenceLists()
         {
             Rows(c.BizParametres, d => d.BySocieteAndOrdered(s.Societe), 10);
             Assert.Equal("Anim", Rows(c.BizParametres, d => d.BySocieteAndOrderedAchat(s.Societe), 10).Cast<DataRow>().Single(r => (string)r["Type"] == "RUBRIQUE")["ShortLibelle"]);
@@ -248,7 +248,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job08_Companies()
+        public void Companies()
         {
             var e = c.Entreprises;
             Rows(e, d => d.BySociete(SocieteRow()), 2);
@@ -272,7 +272,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job09_Trainers()
+        public void Trainers()
         {
             var a = c.Animateurs;
             Rows(a, d => d.BySocieteAndActif(s.Societe, true), 1);
@@ -294,7 +294,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job10_SuppliersBodiesSitesThirdParties()
+        public void SuppliersBodiesSitesThirdParties()
         {
             Assert.Equal("Petit", Rows(c.Fournisseurs, d => d.BySociete(s.Societe), 1)[0]["ContactNom"]);
             Rows(c.Fournisseurs, d => d.BySociete(SocieteRow(), true), 1);
@@ -324,7 +324,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job11_CourseCatalogueAndSkills()
+        public void CourseCatalogueAndSkills()
         {
             var sd = c.StageDefinitions;
             Rows(sd, d => d.BySociete(SocieteRow()), 2);
@@ -350,7 +350,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job12_Sessions()
+        public void Sessions()
         {
             var ss = c.StageSessions;
             var entreprise = Row<GarvaRenDs.EntrepriseRow>(c.Entreprises, () => c.Entreprises.ByIdStagiaire(s.Stagiaire1));
@@ -396,7 +396,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job13_DatesAndPlanning()
+        public void DatesAndPlanning()
         {
             var sd = c.StageDates;
             var session = Row<GarvaRenDs.StageSessionRow>(c.StageSessions, () => c.StageSessions.ByIdStageSession(s.Session));
@@ -417,7 +417,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job14_SessionTrainers()
+        public void SessionTrainers()
         {
             var sa = c.StageAnimateurs;
             Rows(sa, d => d.ByStage(s.Session), 1);
@@ -435,7 +435,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job15_SessionCompanies()
+        public void SessionCompanies()
         {
             var se = c.StageEntreprises;
             Assert.Equal("ACME", Rows(se, d => d.SelectByStage(s.Session), 1)[0]["RaisonSociale"]);
@@ -459,7 +459,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job16_SessionTrainees()
+        public void SessionTrainees()
         {
             var st = c.StageStagiaires;
             Rows(st, d => d.ByStage(s.Session), 3);
@@ -489,7 +489,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job17_TraineesAndFollowUp()
+        public void TraineesAndFollowUp()
         {
             var sg = c.Stagiaires;
             Rows(sg, d => d.BySociete(SocieteRow()), 2);
@@ -519,7 +519,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job18_Certifications()
+        public void Certifications()
         {
             var sc = c.StagiaireCaces;
             Assert.Equal("1A", Rows(sc, d => d.ByStagiaireRecapCaces(s.Stagiaire1), 1)[0]["LibelleCategorie"]);
@@ -546,7 +546,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job19_PurchaseInvoices()
+        public void PurchaseInvoices()
         {
             var fa = c.FactureAchats;
             Rows(fa, d => d.BySocieteAndReglement(SocieteRow(), true), 1);
@@ -570,7 +570,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job20_SalesInvoices()
+        public void SalesInvoices()
         {
             var fv = c.FactureVentes;
             var invoice = Rows(fv, d => d.BySession(s.Session), 1)[0];
@@ -601,7 +601,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job21_Actions()
+        public void Actions()
         {
             var a = c.Actions;
             Rows(a, d => d.BySociete(SocieteRow(), true), 1);
@@ -614,7 +614,7 @@ namespace GarvaRen.Tests
         }
 
         [Fact]
-        public void Job22_CarryTheDataSetAsXml()
+        public void CarryTheDataSetAsXml()
         {
             Rows(c.Entreprises, d => d.BySociete(SocieteRow()), 2);
             var serializer = new XmlSerializer(typeof(GarvaRenDs));
